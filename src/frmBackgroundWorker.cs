@@ -104,6 +104,9 @@ namespace BackGround_Manager_2
                 if (this.HasDayChanged())
                 {
                     this.SetActiveDay();
+                    // The settings window saves to settings.txt as another process, so the new
+                    // day's entry is read afresh.
+                    this.Settings.CreateFromFile();
                     this.SetTodaysBackground();
                 }
             }
