@@ -38,8 +38,8 @@ namespace BackGround_Manager_2.Tests
         public void Todays_entries_and_setting_one_day_change_only_that_day_and_save()
         {
             string[] Files = Desk.DayFiles("day");
-            File.WriteAllText(Path.Combine(Folder, "settings.txt"), string.Join("|", Files) + "*0|1|2|0|1|2|0");
             int[] Styles = { 0, 1, 2, 0, 1, 2, 0 };
+            File.WriteAllText(Path.Combine(Folder, "settings.txt"), string.Join("|", Files) + "*" + string.Join("|", Styles));
             Settings Days = new Settings(Folder);
             Days.CreateFromFile();
 
