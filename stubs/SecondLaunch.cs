@@ -16,9 +16,7 @@ static class SecondLaunch
     [STAThread]
     static void Main()
     {
-        Boolean BackgroundRunning;
-
-        using (Mutex mutex = new Mutex(true, "BackgroundFormMutex", out BackgroundRunning))
+        using (Mutex mutex = new Mutex(true, "BackgroundFormMutex"))
         {
             AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackGround_Manager_2.exe"));
         }
