@@ -74,14 +74,14 @@ namespace BackGround_Manager_2
             //Sets or removes registry value
             if (RunAtStartUp == true)
             {
-                // Writes under the value name "BackGround Manager 2", which differs from the name
-                // used in Program.Main, so the two entries are independent.
-                Key.SetValue("BackGround Manager 2", AppPath);
+                // Writes under the value name "BackGround Manager", the one Program.Main uses on the
+                // first run, so there is one entry to add or remove.
+                Key.SetValue("BackGround Manager", AppPath);
             }
             else
             {
                 // false keeps DeleteValue from throwing when the entry is already absent.
-                Key.DeleteValue("BackGround Manager 2", false);
+                Key.DeleteValue("BackGround Manager", false);
             }
 
             //Closes key

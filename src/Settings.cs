@@ -86,8 +86,8 @@ namespace BackGround_Manager_2
             }
             catch
             {
-                // Fields assigned before the failing line keep their new values and the rest keep
-                // their old ones; nothing is reset to defaults here.
+                // Every field is reset to the defaults, whichever line failed.
+                SetDefaults();
                 MessageBox.Show("Problem reading settings file, defaults set!", "BackGround Manager Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 MissingSettings();
             }

@@ -118,6 +118,7 @@ namespace BackGround_Manager_2
             System.Diagnostics.Process p1 = new System.Diagnostics.Process();
             p1.StartInfo.FileName = Application.ExecutablePath.ToString();
             p1.Start();
+            p1.Dispose();
         }
         /* ----------------------------------------------------------------
                     Generated Method

@@ -206,9 +206,8 @@ namespace BackGround_Manager_2
 						break;
 				}
 
-				SetImages();
-
-				// no weird fill mode that the picture boxes freak out over
+				// no weird fill mode that the picture boxes freak out over, and set before the images
+				// load, so an auto-size box does not grow to the picture's size
 
 				pbxSunday.SizeMode = PictureBoxSizeMode.StretchImage;
 				pbxMonday.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -217,6 +216,8 @@ namespace BackGround_Manager_2
 				pbxThursday.SizeMode = PictureBoxSizeMode.StretchImage;
 				pbxFriday.SizeMode = PictureBoxSizeMode.StretchImage;
 				pbxSaturday.SizeMode = PictureBoxSizeMode.StretchImage;
+
+				SetImages();
 
 				bool OnOff = InterfaceRegistryActions.GetOnOff();
 
@@ -517,8 +518,8 @@ namespace BackGround_Manager_2
 						case 0:		// sunday
 							InterfaceSetings.SundayFile = ofd.FileName;
 							// A file that cannot be read as an image throws here. That skips the
-							// save and the wallpaper update, though the path is already stored in
-							// InterfaceSetings.
+							// save and the wallpaper update, and the catch below reads the saved
+							// settings back over the path already stored in InterfaceSetings.
 							pbxSunday.Image = Image.FromFile(InterfaceSetings.SundayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Sunday)
 							{
@@ -576,6 +577,7 @@ namespace BackGround_Manager_2
 						default:
 							break;
 					}
+					SetDayLabels();
 					// Saving happens before applying, so the new file is kept even if setting the
 					// wallpaper throws.
 					InterfaceSetings.SaveSettings();
@@ -595,6 +597,8 @@ namespace BackGround_Manager_2
 			}catch(Exception ex)
 			{
 				System.Console.WriteLine("Pic Set error:\n\n" + ex.ToString());
+				InterfaceSetings.CreateFromFile();
+				System.Windows.Forms.MessageBox.Show("Problem setting the picture, please choose another file.", "BackGround Manager Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 		}
 

@@ -39,13 +39,17 @@ namespace BackGround_Manager_2.Tests
             const string Run = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
             RegistryActions Startup = new RegistryActions();
 
+            // The entry the first run writes in Program.Main.
+            using (RegistryKey Key = Registry.CurrentUser.OpenSubKey(Run, true))
+                Key.SetValue("BackGround Manager", "/apps/old/bgm.exe");
+
             Startup.RunAtStartUp(true, "/apps/bgm.exe");
             using (RegistryKey Key = Registry.CurrentUser.OpenSubKey(Run))
-                Assert.Equal("/apps/bgm.exe", Key.GetValue("BackGround Manager 2"));
+                Assert.Equal("/apps/bgm.exe", Key.GetValue("BackGround Manager"));
 
             Startup.RunAtStartUp(false, "/apps/bgm.exe");
             using (RegistryKey Key = Registry.CurrentUser.OpenSubKey(Run))
-                Assert.Null(Key.GetValue("BackGround Manager 2"));
+                Assert.Null(Key.GetValue("BackGround Manager"));
         }
     }
 }
