@@ -71,7 +71,7 @@ namespace BackGround_Manager_2
 		/// <summary>
 		/// Settings are tied to the folder the program started from.
 		/// </summary>
-		private Settings InterfaceSetings = new Settings(System.Windows.Forms.Application.StartupPath.ToString());
+		private Settings InterfaceSettings = new Settings(System.Windows.Forms.Application.StartupPath.ToString());
 		private Background InterfaceBackground = new Background();
 		private RegistryActions InterfaceRegistryActions = new RegistryActions();
 		private bool InterfaceLoaded = false;
@@ -93,7 +93,7 @@ namespace BackGround_Manager_2
 		public frmInterface()
 		{
 			// Settings must be read from file before SetInterface copies them into the controls.
-			InterfaceSetings.CreateFromFile();
+			InterfaceSettings.CreateFromFile();
 			//
 			// Required for Windows Form Designer support
 			//
@@ -115,7 +115,7 @@ namespace BackGround_Manager_2
 
 				// Style codes are 0 stretch, 1 tile, 2 center. Any other value leaves none of the
 				// three buttons checked.
-				switch (InterfaceSetings.SundayStyle)
+				switch (InterfaceSettings.SundayStyle)
 				{
 					case 0:   // stretch
 						rbnSunStretch.Checked = true;
@@ -128,7 +128,7 @@ namespace BackGround_Manager_2
 						break;
 				}
 
-				switch (InterfaceSetings.MondayStyle)
+				switch (InterfaceSettings.MondayStyle)
 				{
 					case 0:   // stretch
 						rbnMonStretch.Checked = true;
@@ -141,7 +141,7 @@ namespace BackGround_Manager_2
 						break;
 				}
 
-				switch (InterfaceSetings.TuesdayStyle)
+				switch (InterfaceSettings.TuesdayStyle)
 				{
 					case 0:   // stretch
 						rbnTuesStretch.Checked = true;
@@ -154,7 +154,7 @@ namespace BackGround_Manager_2
 						break;
 				}
 
-				switch (InterfaceSetings.WednesdayStyle)
+				switch (InterfaceSettings.WednesdayStyle)
 				{
 					case 0:   // stretch
 						rbnWedStretch.Checked = true;
@@ -167,7 +167,7 @@ namespace BackGround_Manager_2
 						break;
 				}
 
-				switch (InterfaceSetings.ThursdayStyle)
+				switch (InterfaceSettings.ThursdayStyle)
 				{
 					case 0:   // stretch
 						rbnThurStretch.Checked = true;
@@ -180,7 +180,7 @@ namespace BackGround_Manager_2
 						break;
 				}
 
-				switch (InterfaceSetings.FridayStyle)
+				switch (InterfaceSettings.FridayStyle)
 				{
 					case 0:   // stretch
 						rbnFriStretch.Checked = true;
@@ -193,7 +193,7 @@ namespace BackGround_Manager_2
 						break;
 				}
 
-				switch (InterfaceSetings.SaturdayStyle)
+				switch (InterfaceSettings.SaturdayStyle)
 				{
 					case 0:   // stretch
 						rbnSatStretch.Checked = true;
@@ -241,13 +241,13 @@ namespace BackGround_Manager_2
 			try
 			{
 				System.Console.WriteLine("Set days labels");
-				lblSunday.Text = shorter(safe(name(InterfaceSetings.SundayFile)));
-				lblMonday.Text = shorter(safe(name(InterfaceSetings.MondayFile)));
-				lblTuesday.Text = shorter(safe(name(InterfaceSetings.TuesdayFile)));
-				lblWednesday.Text = shorter(safe(name(InterfaceSetings.WednesdayFile)));
-				lblThursday.Text = shorter(safe(name(InterfaceSetings.ThursdayFile)));
-				lblFriday.Text = shorter(safe(name(InterfaceSetings.FridayFile)));
-				lblSaturday.Text = shorter(safe(name(InterfaceSetings.SaturdayFile)));
+				lblSunday.Text = shorter(safe(name(InterfaceSettings.SundayFile)));
+				lblMonday.Text = shorter(safe(name(InterfaceSettings.MondayFile)));
+				lblTuesday.Text = shorter(safe(name(InterfaceSettings.TuesdayFile)));
+				lblWednesday.Text = shorter(safe(name(InterfaceSettings.WednesdayFile)));
+				lblThursday.Text = shorter(safe(name(InterfaceSettings.ThursdayFile)));
+				lblFriday.Text = shorter(safe(name(InterfaceSettings.FridayFile)));
+				lblSaturday.Text = shorter(safe(name(InterfaceSettings.SaturdayFile)));
 			} catch( Exception e){
 				System.Console.WriteLine(e.ToString());
 			}
@@ -260,31 +260,31 @@ namespace BackGround_Manager_2
 		{
 			try
 			{
-				pbxSunday.Image = System.Drawing.Image.FromFile(InterfaceSetings.SundayFile);
+				pbxSunday.Image = System.Drawing.Image.FromFile(InterfaceSettings.SundayFile);
 			} catch {}
 			try
 			{
-				pbxMonday.Image = Image.FromFile(InterfaceSetings.MondayFile);
+				pbxMonday.Image = Image.FromFile(InterfaceSettings.MondayFile);
 			} catch {}
 			try
 			{
-				pbxTuesday.Image = Image.FromFile(InterfaceSetings.TuesdayFile);
+				pbxTuesday.Image = Image.FromFile(InterfaceSettings.TuesdayFile);
 			} catch {}
 			try
 			{
-				pbxWednesday.Image = Image.FromFile(InterfaceSetings.WednesdayFile);
+				pbxWednesday.Image = Image.FromFile(InterfaceSettings.WednesdayFile);
 			} catch {}
 			try
 			{
-				pbxThursday.Image = Image.FromFile(InterfaceSetings.ThursdayFile);
+				pbxThursday.Image = Image.FromFile(InterfaceSettings.ThursdayFile);
 			} catch {}
 			try
 			{
-				pbxFriday.Image = Image.FromFile(InterfaceSetings.FridayFile);
+				pbxFriday.Image = Image.FromFile(InterfaceSettings.FridayFile);
 			} catch {}
 			try
 			{
-				pbxSaturday.Image = Image.FromFile(InterfaceSetings.SaturdayFile);
+				pbxSaturday.Image = Image.FromFile(InterfaceSettings.SaturdayFile);
 			} catch {}
 		}
 		/// <summary>
@@ -332,8 +332,8 @@ namespace BackGround_Manager_2
 		public void SetTodaysBackground()
 		{
 				System.Console.WriteLine("Set todays background");
-				string FilePath  = InterfaceSetings.GetTodaysBackground();
-				int PictureStyle = InterfaceSetings.GetTodaysStyle();
+				string FilePath  = InterfaceSettings.GetTodaysBackground();
+				int PictureStyle = InterfaceSettings.GetTodaysStyle();
 			
 				// The style is handed over before the picture.
 				InterfaceBackground.SetBackgroundStyle(PictureStyle);
@@ -374,39 +374,39 @@ namespace BackGround_Manager_2
 					switch(int.Parse(rbn.Tag.ToString()))
 					{
 						case 0:		// sunday
-							if (rbnSunStretch.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Sunday,0);
-							if (rbnSunTile.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Sunday,1);
-							if (rbnSunCenter.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Sunday,2);
+							if (rbnSunStretch.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Sunday,0);
+							if (rbnSunTile.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Sunday,1);
+							if (rbnSunCenter.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Sunday,2);
 							break;
 						case 1:		// monday
-							if (rbnMonStretch.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Monday,0);
-							if (rbnMonTile.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Monday,1);
-							if (rbnMonCenter.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Monday,2);
+							if (rbnMonStretch.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Monday,0);
+							if (rbnMonTile.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Monday,1);
+							if (rbnMonCenter.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Monday,2);
 							break;
 						case 2:		// tuesday
-							if (rbnTuesStretch.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Tuesday,0);
-							if (rbnTuesTile.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Tuesday,1);
-							if (rbnTuesCenter.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Tuesday,2);
+							if (rbnTuesStretch.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Tuesday,0);
+							if (rbnTuesTile.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Tuesday,1);
+							if (rbnTuesCenter.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Tuesday,2);
 							break;
 						case 3:		// wednesday
-							if (rbnWedStretch.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Wednesday,0);
-							if (rbnWedTile.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Wednesday,1);
-							if (rbnWedCenter.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Wednesday,2);
+							if (rbnWedStretch.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Wednesday,0);
+							if (rbnWedTile.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Wednesday,1);
+							if (rbnWedCenter.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Wednesday,2);
 							break;
 						case 4:		// thursday
-							if (rbnThurStretch.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Thursday,0);
-							if (rbnThurTile.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Thursday,1);
-							if (rbnThurCenter.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Thursday,2);
+							if (rbnThurStretch.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Thursday,0);
+							if (rbnThurTile.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Thursday,1);
+							if (rbnThurCenter.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Thursday,2);
 							break;
 						case 5:		// friday
-							if (rbnFriStretch.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Friday,0);
-							if (rbnFriTile.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Friday,1);
-							if (rbnFriCenter.Checked == true) InterfaceSetings.SetDaysStyle(DayOfWeek.Friday,2);
+							if (rbnFriStretch.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Friday,0);
+							if (rbnFriTile.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Friday,1);
+							if (rbnFriCenter.Checked == true) InterfaceSettings.SetDaysStyle(DayOfWeek.Friday,2);
 							break;
 						case 6:		// saturday
-							if (rbnSatStretch.Checked == true)  InterfaceSetings.SetDaysStyle(DayOfWeek.Saturday,0);
-							if (rbnSatTile.Checked == true)  InterfaceSetings.SetDaysStyle(DayOfWeek.Saturday,1);
-							if (rbnSatCenter.Checked == true)  InterfaceSetings.SetDaysStyle(DayOfWeek.Saturday,2);
+							if (rbnSatStretch.Checked == true)  InterfaceSettings.SetDaysStyle(DayOfWeek.Saturday,0);
+							if (rbnSatTile.Checked == true)  InterfaceSettings.SetDaysStyle(DayOfWeek.Saturday,1);
+							if (rbnSatCenter.Checked == true)  InterfaceSettings.SetDaysStyle(DayOfWeek.Saturday,2);
 							break;
 					}
 
@@ -473,7 +473,7 @@ namespace BackGround_Manager_2
 							}
 						}
 						// The setting is saved even when the message box has refused to apply it.
-						InterfaceSetings.SaveSettings();
+						InterfaceSettings.SaveSettings();
 					}
 				}
 			} catch( Exception Ex){
@@ -516,59 +516,59 @@ namespace BackGround_Manager_2
 					switch (int.Parse(btn.Tag.ToString()))
 					{
 						case 0:		// sunday
-							InterfaceSetings.SundayFile = ofd.FileName;
+							InterfaceSettings.SundayFile = ofd.FileName;
 							// A file that cannot be read as an image throws here. That skips the
 							// save and the wallpaper update, and the catch below reads the saved
-							// settings back over the path already stored in InterfaceSetings.
-							pbxSunday.Image = Image.FromFile(InterfaceSetings.SundayFile);
+							// settings back over the path already stored in InterfaceSettings.
+							pbxSunday.Image = Image.FromFile(InterfaceSettings.SundayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Sunday)
 							{
 								Today = true;
 							}
 							break;
 						case 1:		// monday
-							InterfaceSetings.MondayFile = ofd.FileName;
-							pbxMonday.Image = Image.FromFile(InterfaceSetings.MondayFile);
+							InterfaceSettings.MondayFile = ofd.FileName;
+							pbxMonday.Image = Image.FromFile(InterfaceSettings.MondayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Monday)
 							{
 								Today = true;
 							}
 							break;
 						case 2:		// tuesday
-							InterfaceSetings.TuesdayFile = ofd.FileName;
-							pbxTuesday.Image = Image.FromFile(InterfaceSetings.TuesdayFile);
+							InterfaceSettings.TuesdayFile = ofd.FileName;
+							pbxTuesday.Image = Image.FromFile(InterfaceSettings.TuesdayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Tuesday)
 							{
 								Today = true;
 							}
 							break;
 						case 3:		// wednesday
-							InterfaceSetings.WednesdayFile = ofd.FileName;
-							pbxWednesday.Image = Image.FromFile(InterfaceSetings.WednesdayFile);
+							InterfaceSettings.WednesdayFile = ofd.FileName;
+							pbxWednesday.Image = Image.FromFile(InterfaceSettings.WednesdayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Wednesday)
 							{
 								Today = true;
 							}
 							break;
 						case 4:		// thursday
-							InterfaceSetings.ThursdayFile = ofd.FileName;
-							pbxThursday.Image = Image.FromFile(InterfaceSetings.ThursdayFile);
+							InterfaceSettings.ThursdayFile = ofd.FileName;
+							pbxThursday.Image = Image.FromFile(InterfaceSettings.ThursdayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Thursday)
 							{
 								Today = true;
 							}
 							break;
 						case 5:		// friday
-							InterfaceSetings.FridayFile = ofd.FileName;
-							pbxFriday.Image = Image.FromFile(InterfaceSetings.FridayFile);
+							InterfaceSettings.FridayFile = ofd.FileName;
+							pbxFriday.Image = Image.FromFile(InterfaceSettings.FridayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Friday)
 							{
 								Today = true;
 							}
 							break;
 						case 6:		// saturday
-							InterfaceSetings.SaturdayFile = ofd.FileName;
-							pbxSaturday.Image = Image.FromFile(InterfaceSetings.SaturdayFile);
+							InterfaceSettings.SaturdayFile = ofd.FileName;
+							pbxSaturday.Image = Image.FromFile(InterfaceSettings.SaturdayFile);
 							if (DateTime.Now.DayOfWeek == System.DayOfWeek.Saturday)
 							{
 								Today = true;
@@ -580,7 +580,7 @@ namespace BackGround_Manager_2
 					SetDayLabels();
 					// Saving happens before applying, so the new file is kept even if setting the
 					// wallpaper throws.
-					InterfaceSetings.SaveSettings();
+					InterfaceSettings.SaveSettings();
 					// The picture is applied only when the edited day is today and the manager is
 					// switched on.
 					if (Today == true)
@@ -597,7 +597,7 @@ namespace BackGround_Manager_2
 			}catch(Exception ex)
 			{
 				System.Console.WriteLine("Pic Set error:\n\n" + ex.ToString());
-				InterfaceSetings.CreateFromFile();
+				InterfaceSettings.CreateFromFile();
 				System.Windows.Forms.MessageBox.Show("Problem setting the picture, please choose another file.", "BackGround Manager Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 		}
