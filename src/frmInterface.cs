@@ -14,7 +14,7 @@ namespace BackGround_Manager_2
 	public class frmInterface : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Panel pnlDays;
-		private System.Windows.Forms.ComboBox btnOnOff;
+		private System.Windows.Forms.ComboBox cbxOnOff;
 		private System.Windows.Forms.GroupBox gbxSaturday;
 		private System.Windows.Forms.Button button7;
 		private System.Windows.Forms.RadioButton rbnSatCenter;
@@ -222,10 +222,10 @@ namespace BackGround_Manager_2
 				bool OnOff = InterfaceRegistryActions.GetOnOff();
 
 				// Setting Text to a listed item selects it, which raises SelectedIndexChanged and
-				// runs mnu_Changed. That call is what sets lblStatus, since the designer leaves it
+				// runs cbxOnOff_Changed. That call is what sets lblStatus, since the designer leaves it
 				// showing "off". If the registry read throws, the catch leaves the box blank.
-				if (OnOff == false) {btnOnOff.Text = "OFF"; }else
-				if (OnOff == onoff) {btnOnOff.Text = "ON"; }
+				if (OnOff == false) {cbxOnOff.Text = "OFF"; }else
+				if (OnOff == onoff) {cbxOnOff.Text = "ON"; }
 
 			} catch (Exception e) 
 			{
@@ -327,7 +327,7 @@ namespace BackGround_Manager_2
 		}		
 		/// <summary>
 		/// There is no try here. rbn_CheckedChanged and picSet catch what it throws, but
-		/// mnu_Changed does not.
+		/// cbxOnOff_Changed does not.
 		/// </summary>
 		public void SetTodaysBackground()
 		{
@@ -340,7 +340,7 @@ namespace BackGround_Manager_2
 				InterfaceBackground.SetBackgroundPicture(FilePath);
 		}
 		/// <summary>
-		/// Shows "On" in green or "Off" in red. Called only from mnu_Changed.
+		/// Shows "On" in green or "Off" in red. Called only from cbxOnOff_Changed.
 		/// </summary>
 		private void SetStatusLabel(bool Status)
 		{
@@ -480,14 +480,14 @@ namespace BackGround_Manager_2
 				System.Console.WriteLine ("Checked change error\n\n" + Ex.ToString());
 			}
 		}
-		private void mnu_Changed(object sender, System.EventArgs e)
+		private void cbxOnOff_Changed(object sender, System.EventArgs e)
 		{
 			System.Console.WriteLine("Menu Changed");
-			ComboBox mnu = (ComboBox) sender;
+			ComboBox cbx = (ComboBox) sender;
 			
 			// The text is lower-cased so the "ON" and "OFF" items match. Turning on applies
 			// today's picture at once. Turning off leaves the current wallpaper in place.
-			switch (mnu.Text.ToLower())
+			switch (cbx.Text.ToLower())
 			{
 				case "on":
 					InterfaceRegistryActions.SetOnOff(true);
@@ -703,7 +703,7 @@ namespace BackGround_Manager_2
 			this.rbnSunStretch = new System.Windows.Forms.RadioButton();
 			this.lblSunday = new System.Windows.Forms.Label();
 			this.pbxSunday = new System.Windows.Forms.PictureBox();
-			this.btnOnOff = new System.Windows.Forms.ComboBox();
+			this.cbxOnOff = new System.Windows.Forms.ComboBox();
 			this.ofd = new System.Windows.Forms.OpenFileDialog();
 			this.pnlDays.SuspendLayout();
 			this.roundedPanel7.SuspendLayout();
@@ -742,7 +742,7 @@ namespace BackGround_Manager_2
 			this.pnlDays.Controls.Add(this.roundedPanel3);
 			this.pnlDays.Controls.Add(this.roundedPanel2);
 			this.pnlDays.Controls.Add(this.roundedPanel1);
-			this.pnlDays.Controls.Add(this.btnOnOff);
+			this.pnlDays.Controls.Add(this.cbxOnOff);
 			this.pnlDays.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.pnlDays.Location = new System.Drawing.Point(0, 0);
 			this.pnlDays.Name = "pnlDays";
@@ -1403,17 +1403,17 @@ namespace BackGround_Manager_2
 			this.pbxSunday.TabIndex = 0;
 			this.pbxSunday.TabStop = false;
 			// 
-			// btnOnOff
+			// cbxOnOff
 			// 
-			this.btnOnOff.FormattingEnabled = true;
-			this.btnOnOff.Items.AddRange(new object[] {
+			this.cbxOnOff.FormattingEnabled = true;
+			this.cbxOnOff.Items.AddRange(new object[] {
             "ON",
             "OFF"});
-			this.btnOnOff.Location = new System.Drawing.Point(323, 10);
-			this.btnOnOff.Name = "btnOnOff";
-			this.btnOnOff.Size = new System.Drawing.Size(53, 21);
-			this.btnOnOff.TabIndex = 2;
-			this.btnOnOff.SelectedIndexChanged += new System.EventHandler(this.mnu_Changed);
+			this.cbxOnOff.Location = new System.Drawing.Point(323, 10);
+			this.cbxOnOff.Name = "cbxOnOff";
+			this.cbxOnOff.Size = new System.Drawing.Size(53, 21);
+			this.cbxOnOff.TabIndex = 2;
+			this.cbxOnOff.SelectedIndexChanged += new System.EventHandler(this.cbxOnOff_Changed);
 			// 
 			// ofd
 			// 

@@ -39,7 +39,7 @@ namespace BackGround_Manager_2.Tests
                 Assert.True(Find<RadioButton>(Window, "rbnMonTile").Checked);
                 Assert.True(Find<RadioButton>(Window, "rbnTuesCenter").Checked);
 
-                Assert.Equal("OFF", Find<ComboBox>(Window, "btnOnOff").Text);
+                Assert.Equal("OFF", Find<ComboBox>(Window, "cbxOnOff").Text);
                 Assert.Equal("Off", Find<Label>(Window, "lblStatus").Text);
             }
             File.Delete(Picture);
@@ -75,7 +75,7 @@ namespace BackGround_Manager_2.Tests
 
             using (frmInterface Window = new frmInterface())
             {
-                ComboBox OnOff = Find<ComboBox>(Window, "btnOnOff");
+                ComboBox OnOff = Find<ComboBox>(Window, "cbxOnOff");
                 Label Status = Find<Label>(Window, "lblStatus");
 
                 OnOff.Text = "ON";
