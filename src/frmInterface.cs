@@ -16,49 +16,49 @@ namespace BackGround_Manager_2
 		private System.Windows.Forms.Panel pnlDays;
 		private System.Windows.Forms.ComboBox cbxOnOff;
 		private System.Windows.Forms.GroupBox gbxSaturday;
-		private System.Windows.Forms.Button button7;
+		private System.Windows.Forms.Button btnSetSaturday;
 		private System.Windows.Forms.RadioButton rbnSatCenter;
 		private System.Windows.Forms.RadioButton rbnSatTile;
 		private System.Windows.Forms.RadioButton rbnSatStretch;
 		private System.Windows.Forms.Label lblSaturday;
 		private System.Windows.Forms.PictureBox pbxSaturday;
 		private System.Windows.Forms.GroupBox gbxFriday;
-		private System.Windows.Forms.Button button6;
+		private System.Windows.Forms.Button btnSetFriday;
 		private System.Windows.Forms.RadioButton rbnFriCenter;
 		private System.Windows.Forms.RadioButton rbnFriTile;
 		private System.Windows.Forms.RadioButton rbnFriStretch;
 		private System.Windows.Forms.Label lblFriday;
 		private System.Windows.Forms.PictureBox pbxFriday;
 		private System.Windows.Forms.GroupBox gbxTuesday;
-		private System.Windows.Forms.Button button3;
+		private System.Windows.Forms.Button btnSetTuesday;
 		private System.Windows.Forms.RadioButton rbnTuesCenter;
 		private System.Windows.Forms.RadioButton rbnTuesTile;
 		private System.Windows.Forms.RadioButton rbnTuesStretch;
 		private System.Windows.Forms.Label lblTuesday;
 		private System.Windows.Forms.PictureBox pbxTuesday;
 		private System.Windows.Forms.GroupBox gbxThursday;
-		private System.Windows.Forms.Button button5;
+		private System.Windows.Forms.Button btnSetThursday;
 		private System.Windows.Forms.RadioButton rbnThurCenter;
 		private System.Windows.Forms.RadioButton rbnThurTile;
 		private System.Windows.Forms.RadioButton rbnThurStretch;
 		private System.Windows.Forms.Label lblThursday;
 		private System.Windows.Forms.PictureBox pbxThursday;
 		private System.Windows.Forms.GroupBox gbxWednesday;
-		private System.Windows.Forms.Button button4;
+		private System.Windows.Forms.Button btnSetWednesday;
 		private System.Windows.Forms.RadioButton rbnWedCenter;
 		private System.Windows.Forms.RadioButton rbnWedTile;
 		private System.Windows.Forms.RadioButton rbnWedStretch;
 		private System.Windows.Forms.Label lblWednesday;
 		private System.Windows.Forms.PictureBox pbxWednesday;
 		private System.Windows.Forms.GroupBox gbxMonday;
-		private System.Windows.Forms.Button button2;
+		private System.Windows.Forms.Button btnSetMonday;
 		private System.Windows.Forms.RadioButton rbnMonCenter;
 		private System.Windows.Forms.RadioButton rbnMonTile;
 		private System.Windows.Forms.RadioButton rbnMonStretch;
 		private System.Windows.Forms.Label lblMonday;
 		private System.Windows.Forms.PictureBox pbxMonday;
 		private System.Windows.Forms.GroupBox gbxSunday;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button btnSetSunday;
 		private System.Windows.Forms.RadioButton rbnSunCenter;
 		private System.Windows.Forms.RadioButton rbnSunTile;
 		private System.Windows.Forms.RadioButton rbnSunStretch;
@@ -649,7 +649,7 @@ namespace BackGround_Manager_2
 			this.lblStatusTitle = new System.Windows.Forms.Label();
 			this.roundedPanel7 = new RoundedPanel();
 			this.gbxSaturday = new System.Windows.Forms.GroupBox();
-			this.button7 = new System.Windows.Forms.Button();
+			this.btnSetSaturday = new System.Windows.Forms.Button();
 			this.rbnSatCenter = new System.Windows.Forms.RadioButton();
 			this.rbnSatTile = new System.Windows.Forms.RadioButton();
 			this.rbnSatStretch = new System.Windows.Forms.RadioButton();
@@ -657,7 +657,7 @@ namespace BackGround_Manager_2
 			this.pbxSaturday = new System.Windows.Forms.PictureBox();
 			this.roundedPanel6 = new RoundedPanel();
 			this.gbxFriday = new System.Windows.Forms.GroupBox();
-			this.button6 = new System.Windows.Forms.Button();
+			this.btnSetFriday = new System.Windows.Forms.Button();
 			this.rbnFriCenter = new System.Windows.Forms.RadioButton();
 			this.rbnFriTile = new System.Windows.Forms.RadioButton();
 			this.rbnFriStretch = new System.Windows.Forms.RadioButton();
@@ -665,7 +665,7 @@ namespace BackGround_Manager_2
 			this.pbxFriday = new System.Windows.Forms.PictureBox();
 			this.roundedPanel5 = new RoundedPanel();
 			this.gbxThursday = new System.Windows.Forms.GroupBox();
-			this.button5 = new System.Windows.Forms.Button();
+			this.btnSetThursday = new System.Windows.Forms.Button();
 			this.rbnThurCenter = new System.Windows.Forms.RadioButton();
 			this.rbnThurTile = new System.Windows.Forms.RadioButton();
 			this.rbnThurStretch = new System.Windows.Forms.RadioButton();
@@ -673,7 +673,7 @@ namespace BackGround_Manager_2
 			this.pbxThursday = new System.Windows.Forms.PictureBox();
 			this.roundedPanel4 = new RoundedPanel();
 			this.gbxWednesday = new System.Windows.Forms.GroupBox();
-			this.button4 = new System.Windows.Forms.Button();
+			this.btnSetWednesday = new System.Windows.Forms.Button();
 			this.rbnWedCenter = new System.Windows.Forms.RadioButton();
 			this.rbnWedTile = new System.Windows.Forms.RadioButton();
 			this.rbnWedStretch = new System.Windows.Forms.RadioButton();
@@ -681,7 +681,7 @@ namespace BackGround_Manager_2
 			this.pbxWednesday = new System.Windows.Forms.PictureBox();
 			this.roundedPanel3 = new RoundedPanel();
 			this.gbxTuesday = new System.Windows.Forms.GroupBox();
-			this.button3 = new System.Windows.Forms.Button();
+			this.btnSetTuesday = new System.Windows.Forms.Button();
 			this.rbnTuesCenter = new System.Windows.Forms.RadioButton();
 			this.rbnTuesTile = new System.Windows.Forms.RadioButton();
 			this.rbnTuesStretch = new System.Windows.Forms.RadioButton();
@@ -689,7 +689,7 @@ namespace BackGround_Manager_2
 			this.pbxTuesday = new System.Windows.Forms.PictureBox();
 			this.roundedPanel2 = new RoundedPanel();
 			this.gbxMonday = new System.Windows.Forms.GroupBox();
-			this.button2 = new System.Windows.Forms.Button();
+			this.btnSetMonday = new System.Windows.Forms.Button();
 			this.rbnMonCenter = new System.Windows.Forms.RadioButton();
 			this.rbnMonTile = new System.Windows.Forms.RadioButton();
 			this.rbnMonStretch = new System.Windows.Forms.RadioButton();
@@ -697,7 +697,7 @@ namespace BackGround_Manager_2
 			this.pbxMonday = new System.Windows.Forms.PictureBox();
 			this.roundedPanel1 = new RoundedPanel();
 			this.gbxSunday = new System.Windows.Forms.GroupBox();
-			this.button1 = new System.Windows.Forms.Button();
+			this.btnSetSunday = new System.Windows.Forms.Button();
 			this.rbnSunCenter = new System.Windows.Forms.RadioButton();
 			this.rbnSunTile = new System.Windows.Forms.RadioButton();
 			this.rbnSunStretch = new System.Windows.Forms.RadioButton();
@@ -782,7 +782,7 @@ namespace BackGround_Manager_2
 			// gbxSaturday
 			// 
 			this.gbxSaturday.BackColor = System.Drawing.Color.Transparent;
-			this.gbxSaturday.Controls.Add(this.button7);
+			this.gbxSaturday.Controls.Add(this.btnSetSaturday);
 			this.gbxSaturday.Controls.Add(this.rbnSatCenter);
 			this.gbxSaturday.Controls.Add(this.rbnSatTile);
 			this.gbxSaturday.Controls.Add(this.rbnSatStretch);
@@ -796,16 +796,16 @@ namespace BackGround_Manager_2
 			this.gbxSaturday.TabStop = false;
 			this.gbxSaturday.Text = "Saturday";
 			// 
-			// button7
+			// btnSetSaturday
 			// 
-			this.button7.Location = new System.Drawing.Point(283, 19);
-			this.button7.Name = "button7";
-			this.button7.Size = new System.Drawing.Size(62, 23);
-			this.button7.TabIndex = 8;
-			this.button7.Tag = "6";
-			this.button7.Text = "Set..";
-			this.button7.UseVisualStyleBackColor = true;
-			this.button7.Click += new System.EventHandler(this.picSet);
+			this.btnSetSaturday.Location = new System.Drawing.Point(283, 19);
+			this.btnSetSaturday.Name = "btnSetSaturday";
+			this.btnSetSaturday.Size = new System.Drawing.Size(62, 23);
+			this.btnSetSaturday.TabIndex = 8;
+			this.btnSetSaturday.Tag = "6";
+			this.btnSetSaturday.Text = "Set..";
+			this.btnSetSaturday.UseVisualStyleBackColor = true;
+			this.btnSetSaturday.Click += new System.EventHandler(this.picSet);
 			// 
 			// rbnSatCenter
 			// 
@@ -871,7 +871,7 @@ namespace BackGround_Manager_2
 			// 
 			this.gbxFriday.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.gbxFriday.BackColor = System.Drawing.Color.Transparent;
-			this.gbxFriday.Controls.Add(this.button6);
+			this.gbxFriday.Controls.Add(this.btnSetFriday);
 			this.gbxFriday.Controls.Add(this.rbnFriCenter);
 			this.gbxFriday.Controls.Add(this.rbnFriTile);
 			this.gbxFriday.Controls.Add(this.rbnFriStretch);
@@ -885,16 +885,16 @@ namespace BackGround_Manager_2
 			this.gbxFriday.TabStop = false;
 			this.gbxFriday.Text = "Friday";
 			// 
-			// button6
+			// btnSetFriday
 			// 
-			this.button6.Location = new System.Drawing.Point(283, 19);
-			this.button6.Name = "button6";
-			this.button6.Size = new System.Drawing.Size(62, 23);
-			this.button6.TabIndex = 8;
-			this.button6.Tag = "5";
-			this.button6.Text = "Set..";
-			this.button6.UseVisualStyleBackColor = true;
-			this.button6.Click += new System.EventHandler(this.picSet);
+			this.btnSetFriday.Location = new System.Drawing.Point(283, 19);
+			this.btnSetFriday.Name = "btnSetFriday";
+			this.btnSetFriday.Size = new System.Drawing.Size(62, 23);
+			this.btnSetFriday.TabIndex = 8;
+			this.btnSetFriday.Tag = "5";
+			this.btnSetFriday.Text = "Set..";
+			this.btnSetFriday.UseVisualStyleBackColor = true;
+			this.btnSetFriday.Click += new System.EventHandler(this.picSet);
 			// 
 			// rbnFriCenter
 			// 
@@ -960,7 +960,7 @@ namespace BackGround_Manager_2
 			// 
 			this.gbxThursday.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.gbxThursday.BackColor = System.Drawing.Color.Transparent;
-			this.gbxThursday.Controls.Add(this.button5);
+			this.gbxThursday.Controls.Add(this.btnSetThursday);
 			this.gbxThursday.Controls.Add(this.rbnThurCenter);
 			this.gbxThursday.Controls.Add(this.rbnThurTile);
 			this.gbxThursday.Controls.Add(this.rbnThurStretch);
@@ -974,16 +974,16 @@ namespace BackGround_Manager_2
 			this.gbxThursday.TabStop = false;
 			this.gbxThursday.Text = "Thursday";
 			// 
-			// button5
+			// btnSetThursday
 			// 
-			this.button5.Location = new System.Drawing.Point(283, 19);
-			this.button5.Name = "button5";
-			this.button5.Size = new System.Drawing.Size(62, 23);
-			this.button5.TabIndex = 9;
-			this.button5.Tag = "4";
-			this.button5.Text = "Set..";
-			this.button5.UseVisualStyleBackColor = true;
-			this.button5.Click += new System.EventHandler(this.picSet);
+			this.btnSetThursday.Location = new System.Drawing.Point(283, 19);
+			this.btnSetThursday.Name = "btnSetThursday";
+			this.btnSetThursday.Size = new System.Drawing.Size(62, 23);
+			this.btnSetThursday.TabIndex = 9;
+			this.btnSetThursday.Tag = "4";
+			this.btnSetThursday.Text = "Set..";
+			this.btnSetThursday.UseVisualStyleBackColor = true;
+			this.btnSetThursday.Click += new System.EventHandler(this.picSet);
 			// 
 			// rbnThurCenter
 			// 
@@ -1050,7 +1050,7 @@ namespace BackGround_Manager_2
 			// 
 			this.gbxWednesday.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.gbxWednesday.BackColor = System.Drawing.Color.Transparent;
-			this.gbxWednesday.Controls.Add(this.button4);
+			this.gbxWednesday.Controls.Add(this.btnSetWednesday);
 			this.gbxWednesday.Controls.Add(this.rbnWedCenter);
 			this.gbxWednesday.Controls.Add(this.rbnWedTile);
 			this.gbxWednesday.Controls.Add(this.rbnWedStretch);
@@ -1064,16 +1064,16 @@ namespace BackGround_Manager_2
 			this.gbxWednesday.TabStop = false;
 			this.gbxWednesday.Text = "Wednesday";
 			// 
-			// button4
+			// btnSetWednesday
 			// 
-			this.button4.Location = new System.Drawing.Point(286, 19);
-			this.button4.Name = "button4";
-			this.button4.Size = new System.Drawing.Size(62, 23);
-			this.button4.TabIndex = 8;
-			this.button4.Tag = "3";
-			this.button4.Text = "Set..";
-			this.button4.UseVisualStyleBackColor = true;
-			this.button4.Click += new System.EventHandler(this.picSet);
+			this.btnSetWednesday.Location = new System.Drawing.Point(286, 19);
+			this.btnSetWednesday.Name = "btnSetWednesday";
+			this.btnSetWednesday.Size = new System.Drawing.Size(62, 23);
+			this.btnSetWednesday.TabIndex = 8;
+			this.btnSetWednesday.Tag = "3";
+			this.btnSetWednesday.Text = "Set..";
+			this.btnSetWednesday.UseVisualStyleBackColor = true;
+			this.btnSetWednesday.Click += new System.EventHandler(this.picSet);
 			// 
 			// rbnWedCenter
 			// 
@@ -1139,7 +1139,7 @@ namespace BackGround_Manager_2
 			// 
 			this.gbxTuesday.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.gbxTuesday.BackColor = System.Drawing.Color.Transparent;
-			this.gbxTuesday.Controls.Add(this.button3);
+			this.gbxTuesday.Controls.Add(this.btnSetTuesday);
 			this.gbxTuesday.Controls.Add(this.rbnTuesCenter);
 			this.gbxTuesday.Controls.Add(this.rbnTuesTile);
 			this.gbxTuesday.Controls.Add(this.rbnTuesStretch);
@@ -1153,16 +1153,16 @@ namespace BackGround_Manager_2
 			this.gbxTuesday.TabStop = false;
 			this.gbxTuesday.Text = "Tuesday";
 			// 
-			// button3
+			// btnSetTuesday
 			// 
-			this.button3.Location = new System.Drawing.Point(286, 19);
-			this.button3.Name = "button3";
-			this.button3.Size = new System.Drawing.Size(62, 23);
-			this.button3.TabIndex = 8;
-			this.button3.Tag = "2";
-			this.button3.Text = "Set..";
-			this.button3.UseVisualStyleBackColor = true;
-			this.button3.Click += new System.EventHandler(this.picSet);
+			this.btnSetTuesday.Location = new System.Drawing.Point(286, 19);
+			this.btnSetTuesday.Name = "btnSetTuesday";
+			this.btnSetTuesday.Size = new System.Drawing.Size(62, 23);
+			this.btnSetTuesday.TabIndex = 8;
+			this.btnSetTuesday.Tag = "2";
+			this.btnSetTuesday.Text = "Set..";
+			this.btnSetTuesday.UseVisualStyleBackColor = true;
+			this.btnSetTuesday.Click += new System.EventHandler(this.picSet);
 			// 
 			// rbnTuesCenter
 			// 
@@ -1229,7 +1229,7 @@ namespace BackGround_Manager_2
 			// 
 			this.gbxMonday.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.gbxMonday.BackColor = System.Drawing.Color.Transparent;
-			this.gbxMonday.Controls.Add(this.button2);
+			this.gbxMonday.Controls.Add(this.btnSetMonday);
 			this.gbxMonday.Controls.Add(this.rbnMonCenter);
 			this.gbxMonday.Controls.Add(this.rbnMonTile);
 			this.gbxMonday.Controls.Add(this.rbnMonStretch);
@@ -1243,16 +1243,16 @@ namespace BackGround_Manager_2
 			this.gbxMonday.TabStop = false;
 			this.gbxMonday.Text = "Monday";
 			// 
-			// button2
+			// btnSetMonday
 			// 
-			this.button2.Location = new System.Drawing.Point(286, 19);
-			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(62, 23);
-			this.button2.TabIndex = 8;
-			this.button2.Tag = "1";
-			this.button2.Text = "Set..";
-			this.button2.UseVisualStyleBackColor = true;
-			this.button2.Click += new System.EventHandler(this.picSet);
+			this.btnSetMonday.Location = new System.Drawing.Point(286, 19);
+			this.btnSetMonday.Name = "btnSetMonday";
+			this.btnSetMonday.Size = new System.Drawing.Size(62, 23);
+			this.btnSetMonday.TabIndex = 8;
+			this.btnSetMonday.Tag = "1";
+			this.btnSetMonday.Text = "Set..";
+			this.btnSetMonday.UseVisualStyleBackColor = true;
+			this.btnSetMonday.Click += new System.EventHandler(this.picSet);
 			// 
 			// rbnMonCenter
 			// 
@@ -1318,7 +1318,7 @@ namespace BackGround_Manager_2
 			// 
 			this.gbxSunday.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.gbxSunday.BackColor = System.Drawing.Color.Transparent;
-			this.gbxSunday.Controls.Add(this.button1);
+			this.gbxSunday.Controls.Add(this.btnSetSunday);
 			this.gbxSunday.Controls.Add(this.rbnSunCenter);
 			this.gbxSunday.Controls.Add(this.rbnSunTile);
 			this.gbxSunday.Controls.Add(this.rbnSunStretch);
@@ -1332,16 +1332,16 @@ namespace BackGround_Manager_2
 			this.gbxSunday.TabStop = false;
 			this.gbxSunday.Text = "Sunday";
 			// 
-			// button1
+			// btnSetSunday
 			// 
-			this.button1.Location = new System.Drawing.Point(286, 19);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(62, 23);
-			this.button1.TabIndex = 7;
-			this.button1.Tag = "0";
-			this.button1.Text = "Set..";
-			this.button1.UseVisualStyleBackColor = true;
-			this.button1.Click += new System.EventHandler(this.picSet);
+			this.btnSetSunday.Location = new System.Drawing.Point(286, 19);
+			this.btnSetSunday.Name = "btnSetSunday";
+			this.btnSetSunday.Size = new System.Drawing.Size(62, 23);
+			this.btnSetSunday.TabIndex = 7;
+			this.btnSetSunday.Tag = "0";
+			this.btnSetSunday.Text = "Set..";
+			this.btnSetSunday.UseVisualStyleBackColor = true;
+			this.btnSetSunday.Click += new System.EventHandler(this.picSet);
 			// 
 			// rbnSunCenter
 			// 
