@@ -241,13 +241,13 @@ namespace BackGround_Manager_2
 			try
 			{
 				System.Console.WriteLine("Set days labels");
-				lblSunday.Text = shorter(safe(name(InterfaceSettings.SundayFile)));
-				lblMonday.Text = shorter(safe(name(InterfaceSettings.MondayFile)));
-				lblTuesday.Text = shorter(safe(name(InterfaceSettings.TuesdayFile)));
-				lblWednesday.Text = shorter(safe(name(InterfaceSettings.WednesdayFile)));
-				lblThursday.Text = shorter(safe(name(InterfaceSettings.ThursdayFile)));
-				lblFriday.Text = shorter(safe(name(InterfaceSettings.FridayFile)));
-				lblSaturday.Text = shorter(safe(name(InterfaceSettings.SaturdayFile)));
+				lblSunday.Text = shorter(withoutExtension(name(InterfaceSettings.SundayFile)));
+				lblMonday.Text = shorter(withoutExtension(name(InterfaceSettings.MondayFile)));
+				lblTuesday.Text = shorter(withoutExtension(name(InterfaceSettings.TuesdayFile)));
+				lblWednesday.Text = shorter(withoutExtension(name(InterfaceSettings.WednesdayFile)));
+				lblThursday.Text = shorter(withoutExtension(name(InterfaceSettings.ThursdayFile)));
+				lblFriday.Text = shorter(withoutExtension(name(InterfaceSettings.FridayFile)));
+				lblSaturday.Text = shorter(withoutExtension(name(InterfaceSettings.SaturdayFile)));
 			} catch( Exception e){
 				System.Console.WriteLine(e.ToString());
 			}
@@ -319,7 +319,7 @@ namespace BackGround_Manager_2
 		/// Cuts at the first dot, not the last: "my.photo.jpg" gives "my". A name without a dot, or
 		/// an empty one, comes back unchanged.
 		/// </summary>
-		private string safe(string t)
+		private string withoutExtension(string t)
 		{
 			int dot = t.IndexOf('.');
 			if (dot < 0) return t;
