@@ -19,10 +19,7 @@ namespace BackGround_Manager_2
         static void Main()
         {
             //Gets the settings from file
-            Settings SettingsFile = new Settings(Application.StartupPath.ToString());
-            
-            //Registry
-            RegistryActions SettingsRegistry = new RegistryActions();
+            Settings SettingsFile = new Settings(Application.StartupPath);
 
             //Enables visual styles
             Application.EnableVisualStyles();
@@ -45,7 +42,7 @@ namespace BackGround_Manager_2
                 RegistryKey key;
                 key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
                 // Registers the executable so it runs at logon for the current user.
-                key.SetValue("BackGround Manager", Application.ExecutablePath.ToString());
+                key.SetValue("BackGround Manager", Application.ExecutablePath);
                 key.Close();
 
                 //Launches background manager

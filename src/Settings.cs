@@ -153,12 +153,10 @@ namespace BackGround_Manager_2
             {
 
                 StreamReader SR = new StreamReader(SettingsFilePath);
-                String Text = SR.ReadToEnd().ToLower();
+                SR.ReadToEnd();
                 SR.Close();
 
-                Boolean response = false;
-
-                return response;
+                return false;
 
             }
             catch

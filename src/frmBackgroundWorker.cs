@@ -10,7 +10,7 @@ namespace BackGround_Manager_2
         private DateTime ActiveDay;
         private NotifyIcon nfiSystemTrayIcon;
         private System.ComponentModel.IContainer components = null;
-        private Settings Settings = new Settings(Application.StartupPath.ToString());
+        private Settings Settings = new Settings(Application.StartupPath);
         private RegistryActions Registry = new RegistryActions();
         private System.Windows.Forms.Timer tmrMinuteStarter = new System.Windows.Forms.Timer();
         private System.Windows.Forms.Timer tmrMinuteTimer = new System.Windows.Forms.Timer();
@@ -116,7 +116,7 @@ namespace BackGround_Manager_2
         {
             // Starts a separate copy of this executable. This instance keeps running.
             System.Diagnostics.Process p1 = new System.Diagnostics.Process();
-            p1.StartInfo.FileName = Application.ExecutablePath.ToString();
+            p1.StartInfo.FileName = Application.ExecutablePath;
             p1.Start();
             p1.Dispose();
         }

@@ -71,7 +71,7 @@ namespace BackGround_Manager_2
 		/// <summary>
 		/// Settings are tied to the folder the program started from.
 		/// </summary>
-		private Settings InterfaceSettings = new Settings(System.Windows.Forms.Application.StartupPath.ToString());
+		private Settings InterfaceSettings = new Settings(System.Windows.Forms.Application.StartupPath);
 		private Background InterfaceBackground = new Background();
 		private RegistryActions InterfaceRegistryActions = new RegistryActions();
 		private bool InterfaceLoaded = false;
@@ -107,7 +107,6 @@ namespace BackGround_Manager_2
 		
 		public void SetInterface()
 		{
-			bool onoff = true;
 			try
 			{
 				System.Console.WriteLine("Set interface");
@@ -224,8 +223,8 @@ namespace BackGround_Manager_2
 				// Setting Text to a listed item selects it, which raises SelectedIndexChanged and
 				// runs cbxOnOff_Changed. That call is what sets lblStatus, since the designer leaves it
 				// showing "off". If the registry read throws, the catch leaves the box blank.
-				if (OnOff == false) {cbxOnOff.Text = "OFF"; }else
-				if (OnOff == onoff) {cbxOnOff.Text = "ON"; }
+				if (OnOff == false) {cbxOnOff.Text = "OFF"; }
+				else {cbxOnOff.Text = "ON"; }
 
 			} catch (Exception e) 
 			{
