@@ -26,7 +26,7 @@ namespace BackGround_Manager_2
 
         public String GetBackgroundPicture()
         {
-            //Gets registry kay
+            //Gets registry key
             RegistryKey Key = Registry.CurrentUser.CreateSubKey(Address);
 
             //Gets registry value, empty when there is no wallpaper
@@ -49,7 +49,7 @@ namespace BackGround_Manager_2
             // Center unless the values say tile or stretch.
             int Style = 2;
 
-            //Gets registry kay
+            //Gets registry key
             RegistryKey Key = Registry.CurrentUser.CreateSubKey(Address);
 
             //Gets registry values
@@ -76,7 +76,7 @@ namespace BackGround_Manager_2
 
         public void SetBackgroundStyle(int Style)
         {
-            //Gets registry kay
+            //Gets registry key
             RegistryKey Key = Registry.CurrentUser.CreateSubKey(Address);
 
             //Sets registry values; any other code changes nothing
@@ -107,7 +107,7 @@ namespace BackGround_Manager_2
 
         public void SetBackgroundPicture(String Picture)
         {
-            //Gets registry kay
+            //Gets registry key
             RegistryKey Key = Registry.CurrentUser.CreateSubKey(Address);
 
             //Sets registry value

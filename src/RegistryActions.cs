@@ -27,7 +27,7 @@ namespace BackGround_Manager_2
             // and any other text makes bool.Parse throw.
             bool On = false;
 
-            //Gets registry kay
+            //Gets registry key
             RegistryKey Key = Registry.CurrentUser.CreateSubKey(Address);
 
             //Gets registry value
@@ -50,7 +50,7 @@ namespace BackGround_Manager_2
         public void SetOnOff(Boolean On)
         {
 
-            //Gets registry kay
+            //Gets registry key
             RegistryKey Key = Registry.CurrentUser.CreateSubKey(Address);
 
             //Sets registry value
@@ -68,7 +68,7 @@ namespace BackGround_Manager_2
 
         public void RunAtStartUp(Boolean RunAtStartUp, String AppPath)
         {
-            //Gets registry kay
+            //Gets registry key
             RegistryKey Key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
 
             //Sets or removes registry value

@@ -29,7 +29,6 @@ namespace BackGround_Manager_2
         public int SaturdayStyle;
 
         Background SettingsBackground = new Background();
-        RegistryActions SettingsRegistryActions = new RegistryActions();
         //Filename for read 
         String SettingsFilePath = "settings.txt";
 
